@@ -658,16 +658,15 @@ namespace PokerEKG.Controls
 			command.CommandText = sSQL;
 			command.Connection = ((EKGGraph)this.ParentForm).PostGresConnection;
 			dReader = command.ExecuteReader();
-			// If the prefs row is missing, the method returns without closing this reader and
-			// without binding the users list. The Access version instead uses -1 and still runs
-			// the query.
+			// If the prefs row is missing, -1 is used as in the Access version, so the reader is
+			// still closed and the users list is bound, empty.
 			if(dReader.Read())
 			{
 				iCurrentUserID = Convert.ToInt32(dReader[0].ToString());
 			}
 			else
 			{
-				return;
+				iCurrentUserID = -1;
 			}
 			dReader.Close();
 
@@ -679,9 +678,6 @@ namespace PokerEKG.Controls
 			command = new Npgsql.NpgsqlCommand();
 			command.CommandText = sSQL;
 			command.Connection = ((EKGGraph)this.ParentForm).PostGresConnection;
-			// This reader is never read or closed, and the adapter's Fill then runs the same query
-			// again.
-			command.ExecuteReader(CommandBehavior.Default);
 			Npgsql.NpgsqlDataAdapter DataAdapter = new NpgsqlDataAdapter();
 			DataAdapter.SelectCommand = command;
 			System.Data.DataTable dt = new DataTable();
@@ -700,7 +696,6 @@ namespace PokerEKG.Controls
 			command = new Npgsql.NpgsqlCommand();
 			command.CommandText = sSQL;
 			command.Connection = ((EKGGraph)this.ParentForm).PostGresConnection;
-			command.ExecuteReader(CommandBehavior.Default);
 			DataAdapter = new NpgsqlDataAdapter();
 			DataAdapter.SelectCommand = command;
 			DataTable dt = new DataTable();
@@ -723,7 +718,6 @@ namespace PokerEKG.Controls
 			command = new Npgsql.NpgsqlCommand();
 			command.CommandText = sSQL;
 			command.Connection = ((EKGGraph)this.ParentForm).PostGresConnection;
-			command.ExecuteReader(CommandBehavior.Default);
 			DataAdapter = new NpgsqlDataAdapter();
 			DataAdapter.SelectCommand = command;
 			DataTable dt = new DataTable();

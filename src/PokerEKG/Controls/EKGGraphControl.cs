@@ -131,37 +131,37 @@ namespace PokerEKG.Controls
             // settings from the previous chart carry over.
             zedGraphControl1.GraphPane.XAxis.ResetAutoScale(zedGraphControl1.GraphPane, this.CreateGraphics());
 
-            zedGraphControl1.GraphPane = new ZedGraph.GraphPane(zedGraphControl1.GraphPane.PaneRect,
+            zedGraphControl1.GraphPane = new ZedGraph.GraphPane(zedGraphControl1.GraphPane.Rect,
                 "New Title", "New X Axis", "New Y Axis");
 
 
             // Set the Titles and Axis labels
-            zedGraphControl1.GraphPane.Title = "Poker Patterns";
-            zedGraphControl1.MasterPane.MarginTop = 0;
-            zedGraphControl1.GraphPane.MarginAll = 0;
-            zedGraphControl1.GraphPane.MarginRight = 0;
-            zedGraphControl1.MasterPane.MarginRight = 0;
+            zedGraphControl1.GraphPane.Title.Text = "Poker Patterns";
+            zedGraphControl1.MasterPane.Margin.Top = 0;
+            zedGraphControl1.GraphPane.Margin.All = 0;
+            zedGraphControl1.GraphPane.Margin.Right = 0;
+            zedGraphControl1.MasterPane.Margin.Right = 0;
 
-            zedGraphControl1.GraphPane.XAxis.IsShowGrid = true;
-            zedGraphControl1.GraphPane.YAxis.IsShowGrid = true;
+            zedGraphControl1.GraphPane.XAxis.MajorGrid.IsVisible = true;
+            zedGraphControl1.GraphPane.YAxis.MajorGrid.IsVisible = true;
 
             zedGraphControl1.GraphPane.Legend.IsVisible = false;
-            zedGraphControl1.GraphPane.FontSpec.Family = "Verdana";
-            zedGraphControl1.GraphPane.FontSpec.Size = 8;
-            zedGraphControl1.GraphPane.XAxis.ScaleFontSpec.Family = "Verdana";
-            zedGraphControl1.GraphPane.XAxis.ScaleFontSpec.Size = 8;
-            zedGraphControl1.GraphPane.YAxis.ScaleFontSpec.Family = "Verdana";
-            zedGraphControl1.GraphPane.YAxis.ScaleFontSpec.Size = 8;
-            zedGraphControl1.GraphPane.XAxis.ScaleFontSpec.Family = "Verdana";
-            zedGraphControl1.GraphPane.XAxis.TitleFontSpec.Size = 8;
-            zedGraphControl1.GraphPane.XAxis.TitleFontSpec.Family = "Verdana";
-            zedGraphControl1.GraphPane.YAxis.TitleFontSpec.Family = "Verdana";
-            zedGraphControl1.GraphPane.YAxis.TitleFontSpec.Size = 8;
-            zedGraphControl1.GraphPane.XAxis.IsShowMinorGrid = true;
+            zedGraphControl1.GraphPane.Title.FontSpec.Family = "Verdana";
+            zedGraphControl1.GraphPane.Title.FontSpec.Size = 8;
+            zedGraphControl1.GraphPane.XAxis.Scale.FontSpec.Family = "Verdana";
+            zedGraphControl1.GraphPane.XAxis.Scale.FontSpec.Size = 8;
+            zedGraphControl1.GraphPane.YAxis.Scale.FontSpec.Family = "Verdana";
+            zedGraphControl1.GraphPane.YAxis.Scale.FontSpec.Size = 8;
+            zedGraphControl1.GraphPane.XAxis.Scale.FontSpec.Family = "Verdana";
+            zedGraphControl1.GraphPane.XAxis.Title.FontSpec.Size = 8;
+            zedGraphControl1.GraphPane.XAxis.Title.FontSpec.Family = "Verdana";
+            zedGraphControl1.GraphPane.YAxis.Title.FontSpec.Family = "Verdana";
+            zedGraphControl1.GraphPane.YAxis.Title.FontSpec.Size = 8;
+            zedGraphControl1.GraphPane.XAxis.MinorGrid.IsVisible = true;
 
             // This overrides the false set in InitializeComponent, so hovering shows point values.
             zedGraphControl1.IsShowPointValues = true;
-            zedGraphControl1.GraphPane.PaneFill.Color = Color.WhiteSmoke;
+            zedGraphControl1.GraphPane.Fill.Color = Color.WhiteSmoke;
 
             // Grab data from Database
 
@@ -270,7 +270,7 @@ namespace PokerEKG.Controls
                 // Type 2 draws one stick per row. Types 0 and 1 draw a line, and type 1 also fills
                 // the area under it.
                 zedGraphControl1.GraphPane.AddStick("Curve 1", list, Color.Red);
-                zedGraphControl1.GraphPane.AxisFill = new Fill(Color.White, Color.FromArgb(255, 255, 166));
+                zedGraphControl1.GraphPane.Chart.Fill = new Fill(Color.White, Color.FromArgb(255, 255, 166));
             } //if (iGraphType == 2)
             else
             {
@@ -282,29 +282,29 @@ namespace PokerEKG.Controls
                     myCurve.Line.Fill = new Fill(Color.Red);
             } //else
 
-            zedGraphControl1.GraphPane.XAxis.IsSkipLastLabel = false;
+            zedGraphControl1.GraphPane.XAxis.Scale.IsSkipLastLabel = false;
             this.SetAxisTitles();
 
             if (iXAxis == 1)
             {
-                zedGraphControl1.GraphPane.XAxis.Max = me;
-                zedGraphControl1.GraphPane.XAxis.Min = firstX;
+                zedGraphControl1.GraphPane.XAxis.Scale.Max = me;
+                zedGraphControl1.GraphPane.XAxis.Scale.Min = firstX;
                 zedGraphControl1.GraphPane.XAxis.Type = AxisType.Date;
-                zedGraphControl1.GraphPane.XAxis.ScaleFontSpec.Angle = 65;
-                zedGraphControl1.GraphPane.XAxis.ScaleFormat = "d MMM";
+                zedGraphControl1.GraphPane.XAxis.Scale.FontSpec.Angle = 65;
+                zedGraphControl1.GraphPane.XAxis.Scale.Format = "d MMM";
             } //if(iXAxis == 1)
             else
             {
                 // The hand and session axes count rows from 1, matching the i values added to the
                 // list.
-                zedGraphControl1.GraphPane.XAxis.Min = 1;
-                zedGraphControl1.GraphPane.XAxis.Max = i;
+                zedGraphControl1.GraphPane.XAxis.Scale.Min = 1;
+                zedGraphControl1.GraphPane.XAxis.Scale.Max = i;
                 zedGraphControl1.GraphPane.XAxis.Type = AxisType.Linear;
             } //else
 
-            zedGraphControl1.GraphPane.YAxis.Max = maxY;
-            zedGraphControl1.GraphPane.YAxis.Min = minY;
-            zedGraphControl1.GraphPane.AxisFill = new Fill(Color.LightGray);
+            zedGraphControl1.GraphPane.YAxis.Scale.Max = maxY;
+            zedGraphControl1.GraphPane.YAxis.Scale.Min = minY;
+            zedGraphControl1.GraphPane.Chart.Fill = new Fill(Color.LightGray);
 
             Graphics g;
             g = this.CreateGraphics();
@@ -323,32 +323,32 @@ namespace PokerEKG.Controls
                     // to 3 when the result would be zero. For example, 90 points with 10 labels
                     // gives a step of 9 and a minor step of 3. The % binds to the quotient, so it
                     // is (i / labels) % 3.
-                    x = i / zedGraphControl1.GraphPane.XAxis.CalcMaxLabels(g, zedGraphControl1.GraphPane, 7) % 3;
-                    x = (i / zedGraphControl1.GraphPane.XAxis.CalcMaxLabels(g, zedGraphControl1.GraphPane, 7)) - x;
+                    x = i / zedGraphControl1.GraphPane.XAxis.Scale.CalcMaxLabels(g, zedGraphControl1.GraphPane, 7) % 3;
+                    x = (i / zedGraphControl1.GraphPane.XAxis.Scale.CalcMaxLabels(g, zedGraphControl1.GraphPane, 7)) - x;
                     if (x == 0)
                         x = 3;
-                    zedGraphControl1.GraphPane.XAxis.Step = x;
-                    zedGraphControl1.GraphPane.XAxis.MinorStep = (x / 3);
+                    zedGraphControl1.GraphPane.XAxis.Scale.MajorStep = x;
+                    zedGraphControl1.GraphPane.XAxis.Scale.MinorStep = (x / 3);
                 } //if (i <= 100 && i > 30)
                 else if (i <= 160)
                 {
                     // The same rounding with multiples of 5 for 101 to 160 points. For example,
                     // 150 points with 12 labels gives 12, then 12 - 2 = 10, and a minor step of 2.
-                    x = i / zedGraphControl1.GraphPane.XAxis.CalcMaxLabels(g, zedGraphControl1.GraphPane, 5) % 5;
-                    x = (i / zedGraphControl1.GraphPane.XAxis.CalcMaxLabels(g, zedGraphControl1.GraphPane, 5)) - x;
+                    x = i / zedGraphControl1.GraphPane.XAxis.Scale.CalcMaxLabels(g, zedGraphControl1.GraphPane, 5) % 5;
+                    x = (i / zedGraphControl1.GraphPane.XAxis.Scale.CalcMaxLabels(g, zedGraphControl1.GraphPane, 5)) - x;
                     if (x == 0)
                         x = 5;
-                    zedGraphControl1.GraphPane.XAxis.Step = x;
-                    zedGraphControl1.GraphPane.XAxis.MinorStep = (x / 5);
+                    zedGraphControl1.GraphPane.XAxis.Scale.MajorStep = x;
+                    zedGraphControl1.GraphPane.XAxis.Scale.MinorStep = (x / 5);
                 } //else if (i <= 160)
                 else if (i > 160)
                 {
-                    x = i / zedGraphControl1.GraphPane.XAxis.CalcMaxLabels(g, zedGraphControl1.GraphPane, 4) % 5;
-                    x = (i / zedGraphControl1.GraphPane.XAxis.CalcMaxLabels(g, zedGraphControl1.GraphPane, 4)) - x;
+                    x = i / zedGraphControl1.GraphPane.XAxis.Scale.CalcMaxLabels(g, zedGraphControl1.GraphPane, 4) % 5;
+                    x = (i / zedGraphControl1.GraphPane.XAxis.Scale.CalcMaxLabels(g, zedGraphControl1.GraphPane, 4)) - x;
                     if (x == 0)
                         x = 5;
-                    zedGraphControl1.GraphPane.XAxis.Step = x;
-                    zedGraphControl1.GraphPane.XAxis.MinorStep = (x / 5);
+                    zedGraphControl1.GraphPane.XAxis.Scale.MajorStep = x;
+                    zedGraphControl1.GraphPane.XAxis.Scale.MinorStep = (x / 5);
                 } //else if (i > 160)
             } //if (iXAxis != 1 && i > 30)
             // Set a suitable step for the Y Axis, based on the Y data range
@@ -373,26 +373,26 @@ namespace PokerEKG.Controls
             // are rounded to multiples of 3 or of 5, as on the X axis.
             if (newMaxMinRange < 33)
             {
-                zedGraphControl1.GraphPane.YAxis.Step = 3;
-                zedGraphControl1.GraphPane.YAxis.MinorStep = 1;
+                zedGraphControl1.GraphPane.YAxis.Scale.MajorStep = 3;
+                zedGraphControl1.GraphPane.YAxis.Scale.MinorStep = 1;
             } //if(newMaxMinRange < 33)
             else if (newMaxMinRange < 90)
             {
-                x = (newMaxMinRange) / zedGraphControl1.GraphPane.YAxis.CalcMaxLabels(g, zedGraphControl1.GraphPane, 3) % 3;
-                x = (newMaxMinRange / zedGraphControl1.GraphPane.YAxis.CalcMaxLabels(g, zedGraphControl1.GraphPane, 3)) - x;
+                x = (newMaxMinRange) / zedGraphControl1.GraphPane.YAxis.Scale.CalcMaxLabels(g, zedGraphControl1.GraphPane, 3) % 3;
+                x = (newMaxMinRange / zedGraphControl1.GraphPane.YAxis.Scale.CalcMaxLabels(g, zedGraphControl1.GraphPane, 3)) - x;
                 if (x == 0)
                     x = 3;
-                zedGraphControl1.GraphPane.YAxis.Step = x;
-                zedGraphControl1.GraphPane.YAxis.MinorStep = (x / 3);
+                zedGraphControl1.GraphPane.YAxis.Scale.MajorStep = x;
+                zedGraphControl1.GraphPane.YAxis.Scale.MinorStep = (x / 3);
             } //else if (newMaxMinRange < 90)
             else if (newMaxMinRange >= 90)
             {
-                x = (newMaxMinRange) / zedGraphControl1.GraphPane.YAxis.CalcMaxLabels(g, zedGraphControl1.GraphPane, 2) % 5;
-                x = (newMaxMinRange / zedGraphControl1.GraphPane.YAxis.CalcMaxLabels(g, zedGraphControl1.GraphPane, 2)) - x;
+                x = (newMaxMinRange) / zedGraphControl1.GraphPane.YAxis.Scale.CalcMaxLabels(g, zedGraphControl1.GraphPane, 2) % 5;
+                x = (newMaxMinRange / zedGraphControl1.GraphPane.YAxis.Scale.CalcMaxLabels(g, zedGraphControl1.GraphPane, 2)) - x;
                 if (x == 0)
                     x = 5;
-                zedGraphControl1.GraphPane.YAxis.Step = x;
-                zedGraphControl1.GraphPane.YAxis.MinorStep = (x / 5);
+                zedGraphControl1.GraphPane.YAxis.Scale.MajorStep = x;
+                zedGraphControl1.GraphPane.YAxis.Scale.MinorStep = (x / 5);
             } //else if (newMaxMinRange >= 90)
 
             // BB/100 is the total in big bets divided by the hands, times 100. For example, 25 big
@@ -489,7 +489,7 @@ namespace PokerEKG.Controls
             if (iGraphType == 2)
             {
                 zedGraphControl1.GraphPane.AddStick("Curve 1", list, Color.Red);
-                zedGraphControl1.GraphPane.AxisFill = new Fill(Color.White, Color.FromArgb(255, 255, 166), 45.0F);
+                zedGraphControl1.GraphPane.Chart.Fill = new Fill(Color.White, Color.FromArgb(255, 255, 166), 45.0F);
             } //if (iGraphType == 2)
             else
             {
@@ -501,27 +501,27 @@ namespace PokerEKG.Controls
                     myCurve.Line.Fill = new Fill(Color.Red);
             } //else
             
-            zedGraphControl1.GraphPane.XAxis.IsSkipLastLabel = false;
+            zedGraphControl1.GraphPane.XAxis.Scale.IsSkipLastLabel = false;
             this.SetAxisTitles();
 
             if (iXAxis == 1)
             {
-                zedGraphControl1.GraphPane.XAxis.Max = me;
-                zedGraphControl1.GraphPane.XAxis.Min = firstX;
+                zedGraphControl1.GraphPane.XAxis.Scale.Max = me;
+                zedGraphControl1.GraphPane.XAxis.Scale.Min = firstX;
                 zedGraphControl1.GraphPane.XAxis.Type = AxisType.Date;
-                zedGraphControl1.GraphPane.XAxis.ScaleFontSpec.Angle = 65;
-                zedGraphControl1.GraphPane.XAxis.ScaleFormat = "d MMM";
+                zedGraphControl1.GraphPane.XAxis.Scale.FontSpec.Angle = 65;
+                zedGraphControl1.GraphPane.XAxis.Scale.Format = "d MMM";
             } //if(iXAxis == 1)
             else
             {
-                zedGraphControl1.GraphPane.XAxis.Min = 1;
-                zedGraphControl1.GraphPane.XAxis.Max = i;
+                zedGraphControl1.GraphPane.XAxis.Scale.Min = 1;
+                zedGraphControl1.GraphPane.XAxis.Scale.Max = i;
                 zedGraphControl1.GraphPane.XAxis.Type = AxisType.Linear;
             } //else
             
-            zedGraphControl1.GraphPane.YAxis.Max = maxY;
-            zedGraphControl1.GraphPane.YAxis.Min = minY;
-            zedGraphControl1.GraphPane.AxisFill = new Fill(Color.LightGray);
+            zedGraphControl1.GraphPane.YAxis.Scale.Max = maxY;
+            zedGraphControl1.GraphPane.YAxis.Scale.Min = minY;
+            zedGraphControl1.GraphPane.Chart.Fill = new Fill(Color.LightGray);
 
             Graphics g;
             g = this.CreateGraphics();
@@ -534,30 +534,30 @@ namespace PokerEKG.Controls
             {
                 if (i <= 100 && i > 30)
                 {
-                    x = i / zedGraphControl1.GraphPane.XAxis.CalcMaxLabels(g, zedGraphControl1.GraphPane, 7) % 3;
-                    x = (i / zedGraphControl1.GraphPane.XAxis.CalcMaxLabels(g, zedGraphControl1.GraphPane, 7)) - x;
+                    x = i / zedGraphControl1.GraphPane.XAxis.Scale.CalcMaxLabels(g, zedGraphControl1.GraphPane, 7) % 3;
+                    x = (i / zedGraphControl1.GraphPane.XAxis.Scale.CalcMaxLabels(g, zedGraphControl1.GraphPane, 7)) - x;
                     if (x == 0)
                         x = 3;
-                    zedGraphControl1.GraphPane.XAxis.Step = x;
-                    zedGraphControl1.GraphPane.XAxis.MinorStep = (x / 3);
+                    zedGraphControl1.GraphPane.XAxis.Scale.MajorStep = x;
+                    zedGraphControl1.GraphPane.XAxis.Scale.MinorStep = (x / 3);
                 } //if (i <= 100 && i > 30)
                 else if (i <= 160)
                 {
-                    x = i / zedGraphControl1.GraphPane.XAxis.CalcMaxLabels(g, zedGraphControl1.GraphPane, 5) % 5;
-                    x = (i / zedGraphControl1.GraphPane.XAxis.CalcMaxLabels(g, zedGraphControl1.GraphPane, 5)) - x;
+                    x = i / zedGraphControl1.GraphPane.XAxis.Scale.CalcMaxLabels(g, zedGraphControl1.GraphPane, 5) % 5;
+                    x = (i / zedGraphControl1.GraphPane.XAxis.Scale.CalcMaxLabels(g, zedGraphControl1.GraphPane, 5)) - x;
                     if (x == 0)
                         x = 5;
-                    zedGraphControl1.GraphPane.XAxis.Step = x;
-                    zedGraphControl1.GraphPane.XAxis.MinorStep = (x / 5);
+                    zedGraphControl1.GraphPane.XAxis.Scale.MajorStep = x;
+                    zedGraphControl1.GraphPane.XAxis.Scale.MinorStep = (x / 5);
                 } //else if (i <= 160)
                 else if (i > 160)
                 {
-                    x = i / zedGraphControl1.GraphPane.XAxis.CalcMaxLabels(g, zedGraphControl1.GraphPane, 4) % 5;
-                    x = (i / zedGraphControl1.GraphPane.XAxis.CalcMaxLabels(g, zedGraphControl1.GraphPane, 4)) - x;
+                    x = i / zedGraphControl1.GraphPane.XAxis.Scale.CalcMaxLabels(g, zedGraphControl1.GraphPane, 4) % 5;
+                    x = (i / zedGraphControl1.GraphPane.XAxis.Scale.CalcMaxLabels(g, zedGraphControl1.GraphPane, 4)) - x;
                     if (x == 0)
                         x = 5;
-                    zedGraphControl1.GraphPane.XAxis.Step = x;
-                    zedGraphControl1.GraphPane.XAxis.MinorStep = (x / 5);
+                    zedGraphControl1.GraphPane.XAxis.Scale.MajorStep = x;
+                    zedGraphControl1.GraphPane.XAxis.Scale.MinorStep = (x / 5);
                 } //else if (i > 160)
             } //if (iXAxis != 1 && i > 30)
             // Set a suitable step for the Y Axis, based on the Y data range
@@ -577,26 +577,26 @@ namespace PokerEKG.Controls
 
             if (newMaxMinRange < 33)
             {
-                zedGraphControl1.GraphPane.YAxis.Step = 3;
-                zedGraphControl1.GraphPane.YAxis.MinorStep = 1;
+                zedGraphControl1.GraphPane.YAxis.Scale.MajorStep = 3;
+                zedGraphControl1.GraphPane.YAxis.Scale.MinorStep = 1;
             } //if(newMaxMinRange < 33)
             else if (newMaxMinRange < 90)
             {
-                x = (newMaxMinRange) / zedGraphControl1.GraphPane.YAxis.CalcMaxLabels(g, zedGraphControl1.GraphPane, 3) % 3;
-                x = (newMaxMinRange / zedGraphControl1.GraphPane.YAxis.CalcMaxLabels(g, zedGraphControl1.GraphPane, 3)) - x;
+                x = (newMaxMinRange) / zedGraphControl1.GraphPane.YAxis.Scale.CalcMaxLabels(g, zedGraphControl1.GraphPane, 3) % 3;
+                x = (newMaxMinRange / zedGraphControl1.GraphPane.YAxis.Scale.CalcMaxLabels(g, zedGraphControl1.GraphPane, 3)) - x;
                 if (x == 0)
                     x = 3;
-                zedGraphControl1.GraphPane.YAxis.Step = x;
-                zedGraphControl1.GraphPane.YAxis.MinorStep = (x / 3);
+                zedGraphControl1.GraphPane.YAxis.Scale.MajorStep = x;
+                zedGraphControl1.GraphPane.YAxis.Scale.MinorStep = (x / 3);
             } //else if (newMaxMinRange < 90)
             else if (newMaxMinRange >= 90)
             {
-                x = (newMaxMinRange) / zedGraphControl1.GraphPane.YAxis.CalcMaxLabels(g, zedGraphControl1.GraphPane, 2) % 5;
-                x = (newMaxMinRange / zedGraphControl1.GraphPane.YAxis.CalcMaxLabels(g, zedGraphControl1.GraphPane, 2)) - x;
+                x = (newMaxMinRange) / zedGraphControl1.GraphPane.YAxis.Scale.CalcMaxLabels(g, zedGraphControl1.GraphPane, 2) % 5;
+                x = (newMaxMinRange / zedGraphControl1.GraphPane.YAxis.Scale.CalcMaxLabels(g, zedGraphControl1.GraphPane, 2)) - x;
                 if (x == 0)
                     x = 5;
-                zedGraphControl1.GraphPane.YAxis.Step = x;
-                zedGraphControl1.GraphPane.YAxis.MinorStep = (x / 5);
+                zedGraphControl1.GraphPane.YAxis.Scale.MajorStep = x;
+                zedGraphControl1.GraphPane.YAxis.Scale.MinorStep = (x / 5);
             } //else if (newMaxMinRange >= 90)
 
             decimal myBb100 = new decimal(0);
@@ -1124,18 +1124,18 @@ namespace PokerEKG.Controls
             // The X axis values are 0 = Hand, 1 = Date and 2 = Session. The Y axis values are 0 =
             // Big Bets, 1 = Amount and 2 = BB/100, matching the combo box indexes.
             if (iXAxis == 0)
-                zedGraphControl1.GraphPane.XAxis.Title = "Hand";
+                zedGraphControl1.GraphPane.XAxis.Title.Text = "Hand";
             else if (iXAxis == 1)
-                zedGraphControl1.GraphPane.XAxis.Title = "Date";
+                zedGraphControl1.GraphPane.XAxis.Title.Text = "Date";
             else if (iXAxis == 2)
-                zedGraphControl1.GraphPane.XAxis.Title = "Session";
+                zedGraphControl1.GraphPane.XAxis.Title.Text = "Session";
 
             if (iYAxis == 0)
-                zedGraphControl1.GraphPane.YAxis.Title = "Big Bets";
+                zedGraphControl1.GraphPane.YAxis.Title.Text = "Big Bets";
             else if (iYAxis == 1)
-                zedGraphControl1.GraphPane.YAxis.Title = "Amount";
+                zedGraphControl1.GraphPane.YAxis.Title.Text = "Amount";
             else if (iYAxis == 2)
-                zedGraphControl1.GraphPane.YAxis.Title = "BB/100";
+                zedGraphControl1.GraphPane.YAxis.Title.Text = "BB/100";
         } //private void SetAxisTitles()
 
         #endregion Helper Functions
@@ -1155,9 +1155,6 @@ namespace PokerEKG.Controls
 			}
 			base.Dispose( disposing );
 		}
-		/// <summary>
-		/// The en-US culture fixes how ZedGraph formats numbers and dates in tooltips and labels.
-		/// </summary>
 		private void InitializeComponent() {
             this.zedGraphControl1 = new ZedGraph.ZedGraphControl();
             this.lblSummary = new System.Windows.Forms.Label();
@@ -1165,7 +1162,6 @@ namespace PokerEKG.Controls
             // 
             // zedGraphControl1
             // 
-            this.zedGraphControl1.CultureInfo = new System.Globalization.CultureInfo("en-US");
             this.zedGraphControl1.IsAutoScrollRange = false;
             this.zedGraphControl1.IsEnableHPan = true;
             this.zedGraphControl1.IsEnableVPan = true;
@@ -1292,7 +1288,7 @@ namespace PokerEKG.Controls
         private void SaveImage(object sender, System.EventArgs e)
         {
             StringFormat sf = new StringFormat();
-            System.Drawing.Image myImage = zedGraphControl1.Image;
+            System.Drawing.Image myImage = zedGraphControl1.GetImage();
             SaveFileDialog sfd = new SaveFileDialog();
             sfd.Filter = "JPEG files (*.jpg)|*.jpg|PNG Files (*.png)|*.png|TIFF Files (*.tif)|*.tif|BitMap files(*.bmp)|*.bmp|All files(*.*)|*.*";
             sfd.FilterIndex = 1;
@@ -1354,15 +1350,15 @@ namespace PokerEKG.Controls
 
         #region Saving the Image
 
-        private void zedGraphControl1_ContextMenuBuilder(object sender, ContextMenu menu)
+        private void zedGraphControl1_ContextMenuBuilder(ZedGraphControl sender, ContextMenuStrip menuStrip, Point mousePt, ZedGraphControl.ContextMenuObjectState objState)
         {
             // This removes the second item of ZedGraph's default menu and adds a "Save Image"
             // entry that calls SaveImage.
-            menu.MenuItems.RemoveAt(1);
-            MenuItem item = new MenuItem("Save Image");
+            menuStrip.Items.RemoveAt(1);
+            ToolStripMenuItem item = new ToolStripMenuItem("Save Image");
             item.Click += new System.EventHandler(this.SaveImage);
-            this.zedGraphControl1.ContextMenu.MenuItems.Add(item);
-        } //private void zedGraphControl1_ContextMenuBuilder(object sender, ContextMenu menu)
+            menuStrip.Items.Add(item);
+        } //private void zedGraphControl1_ContextMenuBuilder(ZedGraphControl sender, ContextMenuStrip menuStrip, Point mousePt, ZedGraphControl.ContextMenuObjectState objState)
 
         #endregion Saving the Image
 	}
