@@ -1,5 +1,5 @@
 -- Stand-in sample for the hand tracker's database (the tracker is not rebuilt): the player of
--- pref 'RP' (Hero) with an alias on a second site, two limits, 36 hands over four days and five
+-- pref 'RP' (Hero) with an alias on a second site, two limits, 36 hands over four days and six
 -- sessions, and an opponent in every hand.
 INSERT INTO prefs VALUES ('RP', '1');
 
@@ -43,10 +43,10 @@ INSERT INTO game VALUES
 	(30, '2026-11-09 18:12', 1, 1),
 	(31, '2026-11-09 18:18', 1, 1),
 	(32, '2026-11-09 18:24', 1, 1),
-	(33, '2026-11-09 18:30', 1, 1),
-	(34, '2026-11-09 18:36', 1, 1),
-	(35, '2026-11-09 18:42', 1, 1),
-	(36, '2026-11-09 18:48', 1, 1);
+	(33, '2026-11-09 21:30', 1, 1),
+	(34, '2026-11-09 21:36', 1, 1),
+	(35, '2026-11-09 21:42', 1, 1),
+	(36, '2026-11-09 21:48', 1, 1);
 
 -- game_id, real_player_id, session_id, hole_cards, total_bet, total_won, off_the_button
 INSERT INTO game_players (game_id, real_player_id, session_id, hole_cards, total_bet, total_won, off_the_button) VALUES
@@ -82,10 +82,10 @@ INSERT INTO game_players (game_id, real_player_id, session_id, hole_cards, total
 	(30, 1, 5, 'KQs', 10, 0, 1),
 	(31, 1, 5, '77', 8, 22, 5),
 	(32, 1, 5, 'J4o', 0, 0, 6),
-	(33, 1, 5, 'AA', 12, 30, 3),
-	(34, 1, 5, '96s', 4, 0, 0),
-	(35, 1, 5, '54s', 2, 6, 8),
-	(36, 1, 5, 'Q3o', 2, 0, 2);
+	(33, 1, 6, 'AA', 12, 30, 3),
+	(34, 1, 6, '96s', 4, 0, 0),
+	(35, 1, 6, '54s', 2, 6, 8),
+	(36, 1, 6, 'Q3o', 2, 0, 2);
 
 -- The flags, by game
 UPDATE game_players SET big_blind_n = 1 WHERE game_id IN (3, 11, 18, 25, 30);
