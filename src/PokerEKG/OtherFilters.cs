@@ -167,7 +167,7 @@ namespace PokerEKG
 														 "Is Between"});
 			this.ddPosOffButtonText.Location = new System.Drawing.Point(160, 16);
 			this.ddPosOffButtonText.Name = "ddPosOffButtonText";
-			this.ddPosOffButtonText.Size = new System.Drawing.Size(128, 21);
+			this.ddPosOffButtonText.Size = new System.Drawing.Size(136, 21);
 			this.ddPosOffButtonText.TabIndex = 8;
 			this.ddPosOffButtonText.SelectedIndexChanged += new System.EventHandler(this.ddPosOffButtonText_SelectedIndexChanged);
 			// 
@@ -185,9 +185,9 @@ namespace PokerEKG
 														 "7",
 														 "8",
 														 "9"});
-			this.ddPosOffButton1.Location = new System.Drawing.Point(296, 16);
+			this.ddPosOffButton1.Location = new System.Drawing.Point(304, 16);
 			this.ddPosOffButton1.Name = "ddPosOffButton1";
-			this.ddPosOffButton1.Size = new System.Drawing.Size(48, 21);
+			this.ddPosOffButton1.Size = new System.Drawing.Size(44, 21);
 			this.ddPosOffButton1.TabIndex = 9;
 			// 
 			// ddPosOffButton2
@@ -205,9 +205,9 @@ namespace PokerEKG
 														 "7",
 														 "8",
 														 "9"});
-			this.ddPosOffButton2.Location = new System.Drawing.Point(352, 16);
+			this.ddPosOffButton2.Location = new System.Drawing.Point(356, 16);
 			this.ddPosOffButton2.Name = "ddPosOffButton2";
-			this.ddPosOffButton2.Size = new System.Drawing.Size(48, 21);
+			this.ddPosOffButton2.Size = new System.Drawing.Size(44, 21);
 			this.ddPosOffButton2.TabIndex = 10;
 			// 
 			// ddBlindStatus
