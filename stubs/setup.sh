@@ -4,6 +4,7 @@
 # Run as root with PostgreSQL running on localhost; it starts both databases afresh.
 set -e
 cd "$(dirname "$0")"
+export PGOPTIONS="-c client_min_messages=warning"
 admin() { runuser -u postgres -- psql -q -v ON_ERROR_STOP=1 "$@"; }
 admin -c "DROP DATABASE IF EXISTS ekg_sample" -c "DROP DATABASE IF EXISTS ekg_second" -c "DROP ROLE IF EXISTS ekg"
 admin -c "CREATE ROLE ekg LOGIN PASSWORD 'ekg'" -c "CREATE DATABASE ekg_sample OWNER ekg" -c "CREATE DATABASE ekg_second OWNER ekg"
