@@ -105,6 +105,10 @@ namespace PokerEKG.Tests
 				Assert.Equal(18, ys.Length);
 				Assert.Equal(-1.0, ys.First());
 				Assert.Equal(2.5, ys.Last());
+
+				// The same range where the short date is written day first.
+				System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-GB");
+				Assert.Equal(18, App.Graph(form).Points.Count);
 			});
 		}
 
@@ -283,6 +287,17 @@ namespace PokerEKG.Tests
 				Assert.Equal(hands, form.startingHands.selectedHands);
 				Assert.True(form.startingHands.cbAKs.Checked);
 				Assert.Equal("User Filtered", App.Find<Label>(form, "lblStartingHands").Text);
+
+				// A file with the Date axis and all hands, loaded while the last hands are on.
+				string[] fields = File.ReadAllText(file).Split('|');
+				fields[1] = "1";
+				fields[3] = "True";
+				fields[4] = "False";
+				File.WriteAllText(file, string.Join("|", fields));
+				App.AnswerFile(file, 1);
+				App.Click(form, "btnLoadSettings");
+				Assert.Equal(1, filter.cbXAxis.SelectedIndex);
+				Assert.True(filter.rbAllHands.Checked);
 
 				File.WriteAllText(file, "not|a|settings|file");
 				Func<string> message = App.AnswerMessage();

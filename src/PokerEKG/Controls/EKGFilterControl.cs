@@ -926,9 +926,12 @@ namespace PokerEKG.Controls
 		private void rbHands_CheckedChanged(object sender, System.EventArgs e)
 		{
 			nupHands.Enabled = rbHands.Checked;
-			// Any change to the last-hands option forces the X axis back to Hand, whether the
-			// option was turned on or off.
-			cbXAxis.SelectedIndex = 0;
+			// Turning the last-hands option on forces the X axis back to Hand. Turning it off
+			// keeps the axis, so a Date or Session axis that turned it off stays chosen.
+			if(rbHands.Checked)
+			{
+				cbXAxis.SelectedIndex = 0;
+			}
 		}
 
 		private void rbDateRange_CheckedChanged(object sender, System.EventArgs e)

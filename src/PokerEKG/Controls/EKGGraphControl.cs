@@ -812,13 +812,13 @@ namespace PokerEKG.Controls
                             if (((EKGGraph)this.ParentForm).bIsAccessDB == true)
                             {
                                 // Access date literals are wrapped in # and PostgreSQL ones in
-                                // quotes. Both use ToShortDateString, so the text follows the
-                                // current culture's short date format.
-                                sSql += " and g.date_played >= #" + dtStartDate.ToShortDateString() + "# ";
+                                // quotes. Both are written year first, which both databases read
+                                // the same way whatever the machine's culture.
+                                sSql += " and g.date_played >= #" + dtStartDate.ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture) + "# ";
                             } //if(((EKGGraph)this.ParentForm).bIsAccessDB == true)
                             else
                             {
-                                sSql += " and g.date_played >= '" + dtStartDate.ToShortDateString() + "' ";
+                                sSql += " and g.date_played >= '" + dtStartDate.ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture) + "' ";
                             } //else
                         } //if (bStartDate == true)
 
@@ -829,11 +829,11 @@ namespace PokerEKG.Controls
                                 // One day is added to the end date so that hands played during the
                                 // end date itself, which carry a time, are still included. An end
                                 // date of 5 March becomes "<= 6 March".
-                                sSql += " and g.date_played <= #" + dtEndDate.AddDays(1).ToShortDateString() + "# ";
+                                sSql += " and g.date_played <= #" + dtEndDate.AddDays(1).ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture) + "# ";
                             } //if(((EKGGraph)this.ParentForm).bIsAccessDB == true)
                             else
                             {
-                                sSql += " and g.date_played <= '" + dtEndDate.AddDays(1).ToShortDateString() + "' ";
+                                sSql += " and g.date_played <= '" + dtEndDate.AddDays(1).ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture) + "' ";
                             } //else
                         } //if (bEndDate == true)
                     } //if (bStartDate == true || bEndDate == true)  
