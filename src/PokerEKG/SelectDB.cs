@@ -88,7 +88,7 @@ namespace PokerEKG
 
 		private void btnOK_Click(object sender, System.EventArgs e)
 		{
-			Close();
+			DialogResult = DialogResult.OK;
 		}
 	}
 }

@@ -678,6 +678,8 @@ namespace PokerEKG.Controls
 			command = new Npgsql.NpgsqlCommand();
 			command.CommandText = sSQL;
 			command.Connection = ((EKGGraph)this.ParentForm).PostGresConnection;
+			// This reader is closed unread, and the adapter's Fill then runs the same query again.
+			command.ExecuteReader(CommandBehavior.Default).Close();
 			Npgsql.NpgsqlDataAdapter DataAdapter = new NpgsqlDataAdapter();
 			DataAdapter.SelectCommand = command;
 			System.Data.DataTable dt = new DataTable();
@@ -696,6 +698,7 @@ namespace PokerEKG.Controls
 			command = new Npgsql.NpgsqlCommand();
 			command.CommandText = sSQL;
 			command.Connection = ((EKGGraph)this.ParentForm).PostGresConnection;
+			command.ExecuteReader(CommandBehavior.Default).Close();
 			DataAdapter = new NpgsqlDataAdapter();
 			DataAdapter.SelectCommand = command;
 			DataTable dt = new DataTable();
@@ -718,6 +721,7 @@ namespace PokerEKG.Controls
 			command = new Npgsql.NpgsqlCommand();
 			command.CommandText = sSQL;
 			command.Connection = ((EKGGraph)this.ParentForm).PostGresConnection;
+			command.ExecuteReader(CommandBehavior.Default).Close();
 			DataAdapter = new NpgsqlDataAdapter();
 			DataAdapter.SelectCommand = command;
 			DataTable dt = new DataTable();
@@ -866,7 +870,11 @@ namespace PokerEKG.Controls
 			bool bHasDB = false;
 
 			selectDB.RefreshDBDropDown();
-			selectDB.ShowDialog();
+			// Closing the dialog without OK keeps the current database and selections.
+			if(selectDB.ShowDialog() != DialogResult.OK)
+			{
+				return;
+			}
 			this.Cursor = Cursors.WaitCursor;
 
 			// The dropdown index is turned into a key name numbered from 1. This assumes the
@@ -875,8 +883,8 @@ namespace PokerEKG.Controls
 
 			bHasDB = GetDB();
 			// Clearing the select-all boxes fires their handlers, which select every item in the
-			// old lists. Lines 847 to 849 then turn the lists back on, because the handler would
-			// otherwise leave them disabled.
+			// old lists. The three lines after them turn the lists back on, because the
+			// handler would otherwise leave them disabled.
 			cbSelectUsers.Checked = false;
 			cbSelectLimits.Checked = false;
 			cbSelectSites.Checked = false;

@@ -129,7 +129,8 @@ namespace PokerEKG.Controls
         {
             // The old pane's scale is reset, then a new pane is built in the same rectangle, so no
             // settings from the previous chart carry over.
-            zedGraphControl1.GraphPane.XAxis.ResetAutoScale(zedGraphControl1.GraphPane, this.CreateGraphics());
+            using (Graphics gReset = this.CreateGraphics())
+                zedGraphControl1.GraphPane.XAxis.ResetAutoScale(zedGraphControl1.GraphPane, gReset);
 
             zedGraphControl1.GraphPane = new ZedGraph.GraphPane(zedGraphControl1.GraphPane.Rect,
                 "New Title", "New X Axis", "New Y Axis");
@@ -181,9 +182,9 @@ namespace PokerEKG.Controls
         {
             string sSql = "";
             double dXTotal = 0, dYTotal = 0, firstX = 0;
-            // minY starts at 0, so the Y range always reaches down to at least zero. maxY starts
-            // at -500, so any real row replaces it.
-            double maxY = -500, minY = 0;
+            // Both bounds start at 0, so the Y range always includes zero, and a query with no
+            // rows leaves a range of 0 to 0 rather than a maximum below the minimum.
+            double maxY = 0, minY = 0;
             int iTotalHands = 0;
             double dTotalBB = 0;
 
@@ -409,6 +410,7 @@ namespace PokerEKG.Controls
             // label.
             this.lblSummary.Text += "\nBB/100: " + myBb100.ToString("0.00");
 
+            g.Dispose();
             drEkgData.Close();
         } //private void AddPostSqlGraph()
 
@@ -607,6 +609,7 @@ namespace PokerEKG.Controls
 
             this.lblSummary.Text += "\nBB/100: " + myBb100.ToString("0.00");
 
+            g.Dispose();
             drEkgData.Close();
 
         } //private void AddAccessGraph()
@@ -1304,6 +1307,7 @@ namespace PokerEKG.Controls
                         Graphics gr = Graphics.FromImage(myImage);
                         System.Drawing.SolidBrush bc = new System.Drawing.SolidBrush(this.BackColor);
                         gr.FillRectangle(bc, this.lblSummary.Left, this.lblSummary.Top, this.lblSummary.Width, this.lblSummary.Height);
+                        bc.Dispose();
                         bc = new System.Drawing.SolidBrush(Color.Black);
                         sf.Alignment = StringAlignment.Center;
                         sf.LineAlignment = StringAlignment.Center;
@@ -1343,6 +1347,8 @@ namespace PokerEKG.Controls
                     MessageBox.Show("Failed to Save", "Poker Patterns", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     break;
             }
+            sf.Dispose();
+            myImage.Dispose();
 
         } //private void SaveImage(object sender, System.EventArgs e)
 
