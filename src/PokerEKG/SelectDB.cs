@@ -50,7 +50,7 @@ namespace PokerEKG
 			this.btnOK.Size = new System.Drawing.Size(104, 23);
 			this.btnOK.TabIndex = 2;
 			this.btnOK.Text = "OK";
-			this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
+			this.btnOK.DialogResult = System.Windows.Forms.DialogResult.OK;
 			// 
 			// SelectDB
 			// 
@@ -84,11 +84,6 @@ namespace PokerEKG
 				i++;
 				r = Registry.LocalMachine.OpenSubKey("SOFTWARE\\PTrack\\2DB" + i.ToString(), false);
 			}
-		}
-
-		private void btnOK_Click(object sender, System.EventArgs e)
-		{
-			DialogResult = DialogResult.OK;
 		}
 	}
 }
