@@ -204,7 +204,7 @@ namespace PokerEKG.Controls
             PointPairList list = new PointPairList();
 
             int i = 0;
-            double me = 0;
+            double lastX = 0;
             while (drEkgData.Read())
             {
                 i++;
@@ -219,14 +219,14 @@ namespace PokerEKG.Controls
                     // For BB/100, the point is the running average per row times 100. Rows of 2,
                     // -1 and 3 give a total of 4 after three rows, which plots as 133.33.
                     if (iYAxis == 2)
-                        dYTotal = (Convert.ToDouble(dXTotal / i) * 100);
+                        dYTotal = (dXTotal / i) * 100;
                     else
                         dYTotal = Convert.ToDouble(drEkgData[0]);
                 }
                 else
                 {
                     if (iYAxis == 2)
-                        dYTotal = (Convert.ToDouble(dXTotal / i) * 100);
+                        dYTotal = (dXTotal / i) * 100;
                     else
                         dYTotal = dXTotal;
                 }
@@ -235,13 +235,13 @@ namespace PokerEKG.Controls
                 {
                     // Dates are stored as ZedGraph XDate doubles so that the X axis can be set to
                     // AxisType.Date below.
-                    me = (double)new ZedGraph.XDate(Convert.ToDateTime(drEkgData[1]));
-                    list.Add(me, dYTotal);
+                    lastX = new ZedGraph.XDate(Convert.ToDateTime(drEkgData[1]));
+                    list.Add(lastX, dYTotal);
 
                     // Rows arrive in ascending date order, so the first row gives the axis minimum
-                    // and the last value of me gives the maximum.
+                    // and the last value of lastX gives the maximum.
                     if (i == 1)
-                        firstX = me;
+                        firstX = lastX;
                 }
                 else
                 {
@@ -288,7 +288,7 @@ namespace PokerEKG.Controls
 
             if (iXAxis == 1)
             {
-                zedGraphControl1.GraphPane.XAxis.Scale.Max = me;
+                zedGraphControl1.GraphPane.XAxis.Scale.Max = lastX;
                 zedGraphControl1.GraphPane.XAxis.Scale.Min = firstX;
                 zedGraphControl1.GraphPane.XAxis.Type = AxisType.Date;
                 zedGraphControl1.GraphPane.XAxis.Scale.FontSpec.Angle = 65;
@@ -440,7 +440,7 @@ namespace PokerEKG.Controls
             PointPairList list = new PointPairList();
 
             int i = 0;
-            double me = 0;
+            double lastX = 0;
             while (drEkgData.Read())
             {
                 i++;
@@ -449,25 +449,25 @@ namespace PokerEKG.Controls
                 if (iGraphType == 2)
                 {
                     if (iYAxis == 2)
-                        dYTotal = (Convert.ToDouble(dXTotal / i) * 100);
+                        dYTotal = (dXTotal / i) * 100;
                     else
                         dYTotal = Convert.ToDouble(drEkgData[0]);
                 }
                 else
                 {
                     if (iYAxis == 2)
-                        dYTotal = (Convert.ToDouble(dXTotal / i) * 100);
+                        dYTotal = (dXTotal / i) * 100;
                     else
                         dYTotal = dXTotal;
                 }
 
                 if (iXAxis == 1)
                 {
-                    me = (double)new ZedGraph.XDate(Convert.ToDateTime(drEkgData[1]));
-                    list.Add(me, dYTotal);
+                    lastX = new ZedGraph.XDate(Convert.ToDateTime(drEkgData[1]));
+                    list.Add(lastX, dYTotal);
 
                     if (i == 1)
-                        firstX = me;
+                        firstX = lastX;
                 }
                 else
                 {
@@ -508,7 +508,7 @@ namespace PokerEKG.Controls
 
             if (iXAxis == 1)
             {
-                zedGraphControl1.GraphPane.XAxis.Scale.Max = me;
+                zedGraphControl1.GraphPane.XAxis.Scale.Max = lastX;
                 zedGraphControl1.GraphPane.XAxis.Scale.Min = firstX;
                 zedGraphControl1.GraphPane.XAxis.Type = AxisType.Date;
                 zedGraphControl1.GraphPane.XAxis.Scale.FontSpec.Angle = 65;
@@ -1322,19 +1322,19 @@ namespace PokerEKG.Controls
                         // "BitMap" and "All files" both save as BMP.
                         if (sfd.FilterIndex == 1)
                         {
-                            myImage.Save(sfd.FileName.ToString(), System.Drawing.Imaging.ImageFormat.Jpeg);
+                            myImage.Save(sfd.FileName, System.Drawing.Imaging.ImageFormat.Jpeg);
                         }
                         else if (sfd.FilterIndex == 2)
                         {
-                            myImage.Save(sfd.FileName.ToString(), System.Drawing.Imaging.ImageFormat.Png);
+                            myImage.Save(sfd.FileName, System.Drawing.Imaging.ImageFormat.Png);
                         }
                         else if (sfd.FilterIndex == 3)
                         {
-                            myImage.Save(sfd.FileName.ToString(), System.Drawing.Imaging.ImageFormat.Tiff);
+                            myImage.Save(sfd.FileName, System.Drawing.Imaging.ImageFormat.Tiff);
                         }
                         else
                         {
-                            myImage.Save(sfd.FileName.ToString(), System.Drawing.Imaging.ImageFormat.Bmp);
+                            myImage.Save(sfd.FileName, System.Drawing.Imaging.ImageFormat.Bmp);
                         }
                         MessageBox.Show("Saved Successfully", "Poker Patterns", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         break;
