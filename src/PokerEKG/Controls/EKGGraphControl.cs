@@ -1210,9 +1210,9 @@ namespace PokerEKG.Controls
             this.lblSummary.TabIndex = 2;
             this.lblSummary.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblSummary.Visible = false;
-            this.lblSummary.MouseUp += new System.Windows.Forms.MouseEventHandler(this.label1_MouseUp);
-            this.lblSummary.MouseMove += new System.Windows.Forms.MouseEventHandler(this.label1_MouseMove);
-            this.lblSummary.MouseDown += new System.Windows.Forms.MouseEventHandler(this.label1_MouseDown);
+            this.lblSummary.MouseUp += new System.Windows.Forms.MouseEventHandler(this.lblSummary_MouseUp);
+            this.lblSummary.MouseMove += new System.Windows.Forms.MouseEventHandler(this.lblSummary_MouseMove);
+            this.lblSummary.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lblSummary_MouseDown);
             // 
             // EKGGraphControl
             // 
@@ -1226,7 +1226,7 @@ namespace PokerEKG.Controls
 
         #region Events
 
-        private void label1_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+        private void lblSummary_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
         {
             if (e.Button == System.Windows.Forms.MouseButtons.Left)
             {
@@ -1242,9 +1242,9 @@ namespace PokerEKG.Controls
                 // set state to moving
                 mc.Moving = true;
             } //if(e.Button == System.Windows.Forms.MouseButtons.Left)
-        } //private void label1_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+        } //private void lblSummary_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
 
-        private void label1_MouseMove(object sender, System.Windows.Forms.MouseEventArgs e)
+        private void lblSummary_MouseMove(object sender, System.Windows.Forms.MouseEventArgs e)
         {
             if (mc.Moving)
             {
@@ -1270,9 +1270,9 @@ namespace PokerEKG.Controls
                     mc.Y = y;
                 } //if(Math.Abs(y - mc.Y) > 4)
             } //if(mc.Moving == true)
-        } //private void label1_MouseMove(object sender, System.Windows.Forms.MouseEventArgs e)
+        } //private void lblSummary_MouseMove(object sender, System.Windows.Forms.MouseEventArgs e)
 
-        private void label1_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+        private void lblSummary_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
         {
             if (e.Button == System.Windows.Forms.MouseButtons.Left)
             {
@@ -1286,7 +1286,7 @@ namespace PokerEKG.Controls
             {
                 Cursor.Current = Cursors.Hand;
             } //else if(e.Button == System.Windows.Forms.MouseButtons.Right)
-        } //private void label1_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+        } //private void lblSummary_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
 
         private void SaveImage(object sender, System.EventArgs e)
         {
