@@ -644,7 +644,7 @@ namespace PokerEKG.Controls
 
                     // Access has no LIMIT, so the last N hands are taken with two nested Top N
                     // wrappers. The innermost query is ordered newest first and the outer one puts
-                    // them back oldest first. The closing parts are appended at 798-800, and both
+                    // them back oldest first. The closing parts are appended below, and both
                     // pieces must stay in step.
                     sSql += "Select Top " + iNumHands.ToString() + " * From ( ";
                     sSql += "Select Top " + iNumHands.ToString() + " * From ( ";
@@ -795,12 +795,12 @@ namespace PokerEKG.Controls
 
                 sSql += sGSite + ") ";
 
-                /***** HOLE CARDS LIKE QUERY *****/
+                /***** HOLE CARDS IN QUERY *****/
                 if (((EKGGraph)this.ParentForm).startingHands.selectedHands.Length > 0)
                 {
                     sSql = AppendStartingHandsSQL(sSql);
                 }
-                /***** HOLE CARDS LIKE QUERY *****/
+                /***** HOLE CARDS IN QUERY *****/
 
                 // Implement 'Other Filters' query
                 sSql = AppendOtherFiltersSQL(sSql);
@@ -878,7 +878,7 @@ namespace PokerEKG.Controls
                 {
                     if (((EKGGraph)this.ParentForm).bIsAccessDB == true)
                     {
-                        // The closing text for the Top N wrappers opened at 591-592. The inner
+                        // The closing text for the Top N wrappers opened above. The inner
                         // order by date descending picks the newest N hands, and the last "Order
                         // by date_played asc" lets the chart run oldest to newest. date_played
                         // must be in the select list for these outer orders to resolve.
@@ -889,7 +889,7 @@ namespace PokerEKG.Controls
                     else
                     {
                         // PostgreSQL takes the newest N rows with LIMIT and a single wrapper
-                        // opened at 595 re-sorts them ascending. For example, with N = 500 the
+                        // opened above re-sorts them ascending. For example, with N = 500 the
                         // chart shows the 500 most recent hands, oldest first.
                         sSql += " Order By g.date_played desc LIMIT " + iNumHands.ToString();
                         sSql += ") As temp Order by date_played asc";
@@ -903,7 +903,7 @@ namespace PokerEKG.Controls
         } //private string GetSqlString()
 
         /// <summary>
-        /// This method takes the current SQL string and appends a HOLE_CARDS LIKE query
+        /// This method takes the current SQL string and appends a HOLE_CARDS IN query
         /// based on what starting hands have been selected in the "Starting Hands" tab.
         /// </summary>
         /// <param name="strSql"></param>
