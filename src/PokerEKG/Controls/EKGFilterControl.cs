@@ -1143,14 +1143,14 @@ namespace PokerEKG.Controls
 		{
 			int i = 0;
 			string l = "";
-			ListBox.SelectedObjectCollection limits = lblSites.SelectedItems;
-			for(i=0; i<limits.Count; i++)
+			ListBox.SelectedObjectCollection sites = lblSites.SelectedItems;
+			for(i=0; i<sites.Count; i++)
 			{
 				if(l.Length > 0)
 				{
 					l = l + ",";
 				}
-				l = l + ((DataRowView)limits[i]).Row[0].ToString();
+				l = l + ((DataRowView)sites[i]).Row[0].ToString();
 			}
 			s = s + "|" + l;
 			return s;
@@ -1297,11 +1297,11 @@ namespace PokerEKG.Controls
 		}
 		private void ReConstructSites(string s)
 		{
-			ListBox.ObjectCollection limits = lblSites.Items;
+			ListBox.ObjectCollection sites = lblSites.Items;
 			lblSites.ClearSelected();
 			if(cbSelectSites.Checked)
 			{
-				for(int i=0; i<limits.Count; i++)
+				for(int i=0; i<sites.Count; i++)
 				{
 					lblSites.SetSelected(i, true);
 				}
@@ -1311,9 +1311,9 @@ namespace PokerEKG.Controls
 				string[] aU = s.Split(',');
 				for(int i=0; i<aU.Length; i++)
 				{
-					for(int j=0; j<limits.Count; j++)
+					for(int j=0; j<sites.Count; j++)
 					{
-						if(((DataRowView)limits[j]).Row[0].ToString() == aU[i])
+						if(((DataRowView)sites[j]).Row[0].ToString() == aU[i])
 						{
 							lblSites.SetSelected(j, true);
 							break;
