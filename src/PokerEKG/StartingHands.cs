@@ -224,19 +224,19 @@ namespace PokerEKG
 		}
 
 		/// <summary>
-		/// Ticks every hand whose Tag holds all the bits of i, so i=2 matches Tags 2 and 10, while
-		/// i=10 matches only Tag 10. The argument b sets the state, but the group buttons only ever
-		/// pass true, so they add to the choice and never clear other boxes.
+		/// Ticks every hand whose Tag holds all the bits of mask, so mask=2 matches Tags 2 and 10,
+		/// while mask=10 matches only Tag 10. The argument check sets the state, but the group
+		/// buttons only ever pass true, so they add to the choice and never clear other boxes.
 		/// </summary>
-		private void CheckUncheckCheckboxes(int i, bool b)
+		private void CheckUncheckCheckboxes(int mask, bool check)
 		{
 			// Only direct children of the form are scanned, and a control counts only when its
 			// runtime type name is exactly "CheckBox". A hand box moved into a panel, or changed
 			// to a subclass, would drop out of every group, all-or-none and OK action.
 			foreach (Control ctrl in Controls)
 				if (ctrl.GetType().Name == "CheckBox")
-					if ((Convert.ToByte(((CheckBox)ctrl).Tag) & i) == i)
-						((CheckBox)ctrl).Checked = b;
+					if ((Convert.ToByte(((CheckBox)ctrl).Tag) & mask) == mask)
+						((CheckBox)ctrl).Checked = check;
 		}
 
 		private void InitializeComponent()
