@@ -1251,8 +1251,7 @@ namespace PokerEKG.Controls
                 int x, y;
 
                 // Calc position based on mouse position and offset
-                Point point = System.Windows.Forms.Cursor.Position;
-                x = point.X;
+                x = System.Windows.Forms.Cursor.Position.X;
                 y = System.Windows.Forms.Cursor.Position.Y;
 
 
